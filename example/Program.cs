@@ -22,11 +22,13 @@ element.list = new List<List<Driver>>
 };
 
 Console.WriteLine($"Device {element.device.Name} [{element.device.InstanceId}] {element.device.DevType}/{element.device.InterfaceType}");
-Console.WriteLine($"  current driver: {element.driver.Name} {element.driver.Version} ({element.driver.Date:yyyy-MM-dd}, {element.driver.Provider}, {element.driver.INFPath})");
+Console.WriteLine($"  current driver: {Describe(element.driver)}");
 for (int i = 0; i < element.list.Count; i++)
 {
     foreach (Driver d in element.list[i])
     {
-        Console.WriteLine($"  group {i + 1}: {d.Name} {d.Version} ({d.Date:yyyy-MM-dd}, {d.Provider}, {d.INFPath})");
+        Console.WriteLine($"  group {i + 1}: {Describe(d)}");
     }
 }
+
+static string Describe(Driver d) => $"{d.Name} {d.Version} ({d.Date:yyyy-MM-dd}, {d.Provider}, {d.INFPath})";
